@@ -960,6 +960,7 @@ namespace JibaiUpd
 					// Table 3 is only touched when the server reports it supports it. All eight
 					// region and year files then accumulate into ds3_1 before a single compare and
 					// replace.
+					new BELLERO.Master.Update().Execute();
 					if ( Remote.server.CheckJibaiRate3 == 1 )
 					{
 						ds3_1 = new dsJibaiRate3();

@@ -248,13 +248,14 @@ namespace BELLERO.Master2
                 ArrayList col = new ArrayList();
                 foreach (dsJibaiRate3.JibaiRate3Row Row in ds.JibaiRate3)
                 {
-                    for (int x = 1; x < ds.JibaiRate3.Columns.Count; x++)
+                    // Columns 0 to 2 are area_kbn, date and month, so the amounts start at 3.
+                    for (int x = 3; x < ds.JibaiRate3.Columns.Count; x++)
                     {
                         if (JibaiRate3 == (int)Row[x])
                         {
-                            // The encoding is month * 100 + (column index - 1), the same as for
-                            // the other two tables.
-                            col.Add((Row.month * 100) + x - 1);
+                            // The encoding is month * 100 + the amount column's ordinal (column
+                            // index - 3), the same codes as for the other two tables.
+                            col.Add((Row.month * 100) + x - 3);
                         }
                     }
                 }
