@@ -148,20 +148,24 @@ class Session
             {
                 if ((status & 0x08) != 0) Reset();
                 var tok = new Tokens();
-                switch (type)
+                try
                 {
-                    case 0x01:
-                        {
+                    switch (type)
+                    {
+                        case 0x01:
                             int skip = BitConverter.ToInt32(msg, 0);
                             tok = RunBatch(Encoding.Unicode.GetString(msg, skip, msg.Length - skip), null, false);
                             break;
-                        }
-                    case 0x03: tok = Rpc(msg); break;
-                    case 0x06: tok.Done(0xFD, ATTN, 0, 0); break;
-                    default:
-                        tok.Message(0xAA, 50000, 16, $"Unsupported request type 0x{type:X2}.");
-                        tok.Done(0xFD, ERROR, 0, 0);
-                        break;
+                        case 0x03: tok = Rpc(msg); break;
+                        case 0x06: tok.Done(0xFD, ATTN, 0, 0); break;
+                        default: throw new NotSupportedException($"Unsupported request type 0x{type:X2}.");
+                    }
+                }
+                catch (Exception e) when (e is not IOException)
+                {
+                    tok = new Tokens();
+                    tok.Message(0xAA, 50000, 16, e.Message);
+                    tok.Done(0xFD, ERROR, 0, 0);
                 }
                 Send(tok.ToArray());
             }
@@ -388,7 +392,7 @@ class Session
                 Execute(Translate(statements[i]), values, tok, done, more);
                 lastError = 0;
             }
-            catch (SqliteException e)
+            catch (Exception e) when (e is SqliteException || e is InvalidOperationException)
             {
                 lastError = ErrorNumber(e);
                 LastErrorMessage = e.Message;
@@ -406,9 +410,9 @@ class Session
         return tok;
     }
 
-    static int ErrorNumber(SqliteException e)
+    static int ErrorNumber(Exception e)
     {
-        if (e.SqliteErrorCode == 19) return 2627;          // PRIMARY KEY / UNIQUE violation
+        if (e is SqliteException { SqliteErrorCode: 19 }) return 2627;   // PRIMARY KEY / UNIQUE violation
         if (e.Message.Contains("no such table")) return 208;
         if (e.Message.Contains("already exists")) return 2714;
         return 50000;
