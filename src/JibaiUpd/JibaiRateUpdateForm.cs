@@ -786,11 +786,12 @@ namespace JibaiUpd
 		/// Expected layout: a date line, then a tab-separated header line, then exactly 40 data
 		/// rows. A shorter stream makes ReadLine return null and the Split throws. A cell that does
 		/// not convert is stored as 0 by ToInt32, and a header name that is not a column throws.
+		/// A path that names no embedded resource is read as a file, such as a saved backup.
 		/// </summary>
 		private dsJibaiRate MasterInport(string path, ref string date)
 		{
 			Assembly assm = System.Reflection.Assembly.GetExecutingAssembly();
-            using (Stream stream = assm.GetManifestResourceStream(path))
+            using (Stream stream = assm.GetManifestResourceStream(path) ?? File.OpenRead(path))
             {
                 StreamReader sr = new StreamReader(stream);
                 dsJibaiRate dsJibaiRate = new dsJibaiRate();

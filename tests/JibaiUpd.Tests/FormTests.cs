@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using BELLERO.Master;
@@ -40,6 +41,12 @@ namespace JibaiUpd.Tests
                 dsJibaiRate ds = Stand.Import(form, Stand.Rate2023, out date);
                 Assert.Equal("20230401", date);
                 Assert.Equal(Enumerable.Range(1, 40), ds.JibaiRate.Rows.Cast<dsJibaiRate.JibaiRateRow>().Select(r => (int)r.month));
+
+                // A backup that MasterExport saved reads back from its file, as the restore needs.
+                string backup = Path.Combine(Stand.TempDir(), "backup.csv");
+                using (var sw = new StreamWriter(backup))
+                    Stand.Call(form, "MasterExport", sw, ds);
+                Assert.False((bool)Stand.Call(form, "CompareDateSet", ds, Stand.Import(form, backup, out date)));
 
                 // The JibaiRate3 form stamps every row with the file's date and the area code.
                 var args = new object[] { "JibaiUpd.料金データ.3.2021年度版.沖縄.csv", ds, new dsJibaiRate3(), "", (byte)2 };

@@ -100,6 +100,17 @@ namespace JibaiUpd.Tests
             Stand.Execute("DROP TABLE IF EXISTS JibaiRate3");
             Assert.Equal(0, new Server().CheckJibaiRate3);
 
+            // Where no SMO version loads, Execute says so instead of failing on a null assembly.
+            string noSmo = Stand.TempDir();
+            foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory))
+                if (!Path.GetFileName(file).StartsWith("Microsoft.SqlServer."))
+                    File.Copy(file, Path.Combine(noSmo, Path.GetFileName(file)));
+            AppDomain domain = AppDomain.CreateDomain("no SMO", null, new AppDomainSetup { ApplicationBase = noSmo });
+            domain.DoCallBack(ExecuteAndKeepError);
+            Assert.Equal(typeof(TalsarelException).FullName, domain.GetData("error"));
+            AppDomain.Unload(domain);
+            Directory.Delete(noSmo, true);
+
             new BELLERO.Master.Update().Execute();
             Assert.Equal(1, new Server().CheckJibaiRate3);
 
@@ -114,6 +125,19 @@ namespace JibaiUpd.Tests
             server.UpdateJibaiRate3(ds);
             new BELLERO.Master.Update().Execute();
             Assert.Equal(1, server.LoadJibaiRate3().JibaiRate3.Count);
+        }
+
+        static void ExecuteAndKeepError()
+        {
+            Stand.Connect();
+            try
+            {
+                new BELLERO.Master.Update().Execute();
+            }
+            catch (Exception e)
+            {
+                AppDomain.CurrentDomain.SetData("error", e.GetType().FullName);
+            }
         }
 
         [Fact]

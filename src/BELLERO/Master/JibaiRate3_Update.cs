@@ -82,7 +82,8 @@ namespace BELLERO.Master
             Assembly asmConnectionInfo = null;
             Assembly asmSmo = null;
             Assembly asmSqlEnum = null;
-            GetSmoAssembly(out asmConnectionInfo, out asmSmo, out asmSqlEnum);
+            if (!GetSmoAssembly(out asmConnectionInfo, out asmSmo, out asmSqlEnum))
+                throw new TalsarelException("SQL Server Management Objects (SMO) を読み込めませんでした。");
 
             Type serverConnectionType = asmConnectionInfo.GetType("Microsoft.SqlServer.Management.Common.ServerConnection");
             object serverConnection = Activator.CreateInstance(serverConnectionType);

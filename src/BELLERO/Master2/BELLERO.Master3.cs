@@ -68,10 +68,11 @@ namespace BELLERO.Master2
         public int[] LoadJibaiCode(int jibairate)
         {
             dsJibaiRate ds = new dsJibaiRate();
-            JibaiRate cn = new JibaiRate();
-            // Unlike the Load methods, this uses Fill rather than FillTrim.
-            this.Fill(cn.daJibaiRate, ds.JibaiRate);
-            cn.Dispose();
+            using (JibaiRate cn = new JibaiRate())
+            {
+                // Unlike the Load methods, this uses Fill rather than FillTrim.
+                this.Fill(cn.daJibaiRate, ds.JibaiRate);
+            }
             // 配列のセット
             ArrayList col = new ArrayList();
             foreach (dsJibaiRate.JibaiRateRow Row in ds.JibaiRate)
@@ -100,11 +101,12 @@ namespace BELLERO.Master2
         /// <param name="ds">物価データIDのデータセット</param>
         public void UpdateJibaiRate(dsJibaiRate ds)
         {
-            JibaiRate cn = new JibaiRate();
-            // Rows are written back according to their RowState, using the adapter's insert,
-            // update and delete commands.
-            this.Update(cn.daJibaiRate, ds);
-            cn.Dispose();
+            using (JibaiRate cn = new JibaiRate())
+            {
+                // Rows are written back according to their RowState, using the adapter's insert,
+                // update and delete commands.
+                this.Update(cn.daJibaiRate, ds);
+            }
         }
         #endregion
 
