@@ -29,7 +29,7 @@ namespace BELLERO.Master
 		private System.Data.SqlClient.SqlCommand sqlInsertCommand1;
 		private System.Data.SqlClient.SqlCommand sqlUpdateCommand1;
 		private System.Data.SqlClient.SqlCommand sqlDeleteCommand1;
-		public System.Data.SqlClient.SqlCommand cmdTabeleCheck;
+		public System.Data.SqlClient.SqlCommand cmdTableCheck;
 		private System.ComponentModel.Container components = null;
 
 		/// <summary>
@@ -44,7 +44,7 @@ namespace BELLERO.Master
 			this.sqlInsertCommand1 = new System.Data.SqlClient.SqlCommand();
 			this.sqlSelectCommand1 = new System.Data.SqlClient.SqlCommand();
 			this.sqlUpdateCommand1 = new System.Data.SqlClient.SqlCommand();
-			this.cmdTabeleCheck = new System.Data.SqlClient.SqlCommand();
+			this.cmdTableCheck = new System.Data.SqlClient.SqlCommand();
 			// 
 			// daJibaiRate3
 			// 
@@ -196,12 +196,12 @@ namespace BELLERO.Master
 																																													 new System.Data.SqlClient.SqlParameter("@Original_date", System.Data.SqlDbType.Int, 0, System.Data.ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), "date", System.Data.DataRowVersion.Original, null),
 																																													 new System.Data.SqlClient.SqlParameter("@Original_month", System.Data.SqlDbType.TinyInt, 0, System.Data.ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), "month", System.Data.DataRowVersion.Original, null)});
 			// 
-			// cmdTabeleCheck
+			// cmdTableCheck
 			// 
-			this.cmdTabeleCheck.CommandText = "SELECT            COUNT(name) AS table_count\r\nFROM              sysobjects\r\nWHERE          " +
+			this.cmdTableCheck.CommandText = "SELECT            COUNT(name) AS table_count\r\nFROM              sysobjects\r\nWHERE          " +
 				"   (id = OBJECT_ID(N\'[dbo].[JibaiRate3]\')) AND (OBJECTPROPERTY(id, N\'IsUserTable\')" +
 				" = 1)";
-			this.cmdTabeleCheck.Connection = ServerConn;
+			this.cmdTableCheck.Connection = ServerConn;
 		}
     }
 }

@@ -49,7 +49,7 @@ namespace BELLERO.Master
                     // The check is allowed 300 seconds before the command times out.
                     cmdExecute.CommandTimeout = 300;
                     cmdExecute.Connection.Open();
-                    cmdExecute.CommandText = SqlCommandHaveJibaiRare3();
+                    cmdExecute.CommandText = SqlCommandHaveJibaiRate3();
                     // COUNT comes back as an int; a count of 1 or more means the table exists, and
                     // the using blocks still close the connection on this early return.
                     if((int)cmdExecute.ExecuteScalar() >= 1)
@@ -118,9 +118,9 @@ namespace BELLERO.Master
 
         /// <summary>
         /// The count covers user tables (type 'U') named JibaiRate3 for any owner listed in
-        /// sysusers, unlike cmdTabeleCheck, which looks only at dbo; it is 0 when there is none.
+        /// sysusers, unlike cmdTableCheck, which looks only at dbo; it is 0 when there is none.
         /// </summary>
-        private string SqlCommandHaveJibaiRare3()
+        private string SqlCommandHaveJibaiRate3()
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("SELECT ");

@@ -234,9 +234,9 @@ namespace BELLERO.Master2
         /// <summary>
         /// 物価データコードID3のデータセットを取得します。
         /// </summary>
-        /// <param name="JibaiRate3">料金</param>
+        /// <param name="jibairate">料金</param>
         /// <returns>物価データコードID3のデータセット</returns>
-        public int[] LoadJibaiCode3(int JibaiRate3)
+        public int[] LoadJibaiCode3(int jibairate)
         {
             using (dsJibaiRate3 ds = new dsJibaiRate3())
             {
@@ -253,7 +253,7 @@ namespace BELLERO.Master2
                     // Columns 0 to 2 are area_kbn, date and month, so the amounts start at 3.
                     for (int x = 3; x < ds.JibaiRate3.Columns.Count; x++)
                     {
-                        if (JibaiRate3 == (int)Row[x])
+                        if (jibairate == (int)Row[x])
                         {
                             // The encoding is month * 100 + the amount column's ordinal (column
                             // index - 3), the same codes as for the other two tables.
@@ -296,21 +296,21 @@ namespace BELLERO.Master2
                 {
                     // ExecuteScalar needs an open connection. The finally block closes it even
                     // when the query throws, and in that case the cache stays at -1.
-                    cn.cmdTabeleCheck.Connection.Open();
-                    int ii = 0;
+                    cn.cmdTableCheck.Connection.Open();
+                    int count = 0;
                     try
                     {
                         // The query counts user tables named dbo.JibaiRate3, so it returns 0 or 1.
                         // COUNT returns an int, which makes the cast valid.
-                        cn.cmdTabeleCheck.CommandText = "SELECT COUNT(name) AS table_count FROM sysobjects WHERE (id = OBJECT_ID(N'[dbo].[JibaiRate3]')) AND (OBJECTPROPERTY(id, N'IsUserTable') = 1)";
-                        ii = (int)cn.cmdTabeleCheck.ExecuteScalar();
+                        cn.cmdTableCheck.CommandText = "SELECT COUNT(name) AS table_count FROM sysobjects WHERE (id = OBJECT_ID(N'[dbo].[JibaiRate3]')) AND (OBJECTPROPERTY(id, N'IsUserTable') = 1)";
+                        count = (int)cn.cmdTableCheck.ExecuteScalar();
                     }
                     finally
                     {
-                        cn.cmdTabeleCheck.Connection.Close();
+                        cn.cmdTableCheck.Connection.Close();
                     }
                     // Any count above zero is stored as 1.
-                    if (ii > 0)
+                    if (count > 0)
                     {
                         this.bJibaiRate3 = 1;
                     }
