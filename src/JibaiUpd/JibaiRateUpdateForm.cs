@@ -461,7 +461,7 @@ namespace JibaiUpd
 			{
 				if ( csv.EndsWith(".csv") && csv.IndexOf("2017年度版") == -1 )
 				{
-					bool enable = MasterInportTest(csv);
+					bool enable = MasterImportTest(csv);
 					string[] file = csv.Split('.');
 					string name = file[file.Length-3];
 					string text = file[file.Length-2];
@@ -683,7 +683,7 @@ namespace JibaiUpd
 		/// Same rule as the overload below, keyed on area_kbn, date and month instead of month
 		/// alone.
 		/// </summary>
-		private bool CompareDateSet(dsJibaiRate3 ds1, dsJibaiRate3 ds2)
+		private bool CompareDataSet(dsJibaiRate3 ds1, dsJibaiRate3 ds2)
 		{
 			try
 			{
@@ -713,7 +713,7 @@ namespace JibaiUpd
 			}
 		}
 		
-		private bool CompareDateSet(dsJibaiRate ds1, dsJibaiRate ds2)
+		private bool CompareDataSet(dsJibaiRate ds1, dsJibaiRate ds2)
 		{
 			try
 			{
@@ -746,12 +746,12 @@ namespace JibaiUpd
 		/// <summary>
 		/// Performs a full trial parse of the resource and reports only whether it succeeded.
 		/// </summary>
-		private bool MasterInportTest(string path)
+		private bool MasterImportTest(string path)
 		{
 			try
 			{
 				string date = "";
-				this.MasterInport(path, ref date);
+				this.MasterImport(path, ref date);
 				return true;
 			}
 			catch
@@ -788,7 +788,7 @@ namespace JibaiUpd
 		/// not convert is stored as 0 by ToInt32, and a header name that is not a column throws.
 		/// A path that names no embedded resource is read as a file, such as a saved backup.
 		/// </summary>
-		private dsJibaiRate MasterInport(string path, ref string date)
+		private dsJibaiRate MasterImport(string path, ref string date)
 		{
 			Assembly assm = System.Reflection.Assembly.GetExecutingAssembly();
             using (Stream stream = assm.GetManifestResourceStream(path) ?? File.OpenRead(path))
@@ -832,7 +832,7 @@ namespace JibaiUpd
 		/// and with the given area code. A date line that is not numeric throws here. The
 		/// dsJibaiRate argument is not touched.
 		/// </summary>
-		private void MasterInport(string path, ref dsJibaiRate dsJibaiRate, ref dsJibaiRate3 dsJibaiRate3, ref string date, byte areaKubun)
+		private void MasterImport(string path, ref dsJibaiRate dsJibaiRate, ref dsJibaiRate3 dsJibaiRate3, ref string date, byte areaKubun)
 		{
 			Assembly assm = System.Reflection.Assembly.GetExecutingAssembly();
             using (Stream stream = assm.GetManifestResourceStream(path))
@@ -867,14 +867,14 @@ namespace JibaiUpd
 				if (ofd.ShowDialog(this) == DialogResult.OK )
 				{
 					string date = "";
-					dsJibaiRate ds1 = MasterInport(ofd.FileName, ref date);
+					dsJibaiRate ds1 = MasterImport(ofd.FileName, ref date);
 					// The current server rows are flagged Modified so they can be written back to
 					// table 2 after the restored rows replace the main table.
 					dsJibaiRate ds2 = SetModifyFlag(LoadJibaiRate());
 					// The date from the file is stored before the comparison, even when nothing
 					// changes.
 					UpdateJibaiRateUpdatedDate(date);
-					if ( CompareDateSet(ds1, ds2) )
+					if ( CompareDataSet(ds1, ds2) )
 					{
 						UpdateJibaiRate(ds1);
 						try
@@ -950,12 +950,12 @@ namespace JibaiUpd
 				try
 				{
 					file2[3] = text1;
-					ds1 = MasterInport(string.Join(".", file2), ref date);
+					ds1 = MasterImport(string.Join(".", file2), ref date);
 					// The date is written to the ini before the server calls, so it persists even
 					// when the server update below fails.
 					UpdateJibaiRateUpdatedDate(date);
 					file2[3] = text2;
-					ds2 = MasterInport(string.Join(".", file2), ref date);
+					ds2 = MasterImport(string.Join(".", file2), ref date);
 					UpdateJibaiRate(ds1);
 					UpdateJibaiRate2(ds2);
 					// Table 3 is only touched when the server reports it supports it. All eight
@@ -968,36 +968,36 @@ namespace JibaiUpd
 						file2[3] = text1;
 						file2[2] = "1";
 						file2[4] = "本土";
-						MasterInport(string.Join(".", file2), ref ds1, ref ds3_1, ref date, GetAreaKubunCode(file2[4]));
+						MasterImport(string.Join(".", file2), ref ds1, ref ds3_1, ref date, GetAreaKubunCode(file2[4]));
 						file2[2] = "2";
 						file2[4] = "本土離島";
-						MasterInport(string.Join(".", file2), ref ds1, ref ds3_1, ref date, GetAreaKubunCode(file2[4]));
+						MasterImport(string.Join(".", file2), ref ds1, ref ds3_1, ref date, GetAreaKubunCode(file2[4]));
 						file2[2] = "3";
 						file2[4] = "沖縄";
-						MasterInport(string.Join(".", file2), ref ds1, ref ds3_1, ref date, GetAreaKubunCode(file2[4]));
+						MasterImport(string.Join(".", file2), ref ds1, ref ds3_1, ref date, GetAreaKubunCode(file2[4]));
 						file2[2] = "4";
 						file2[4] = "沖縄離島";
-						MasterInport(string.Join(".", file2), ref ds1, ref ds3_1, ref date, GetAreaKubunCode(file2[4]));
+						MasterImport(string.Join(".", file2), ref ds1, ref ds3_1, ref date, GetAreaKubunCode(file2[4]));
 
 						file2[3] = text2;
 						file2[2] = "1";
 						file2[4] = "本土";
-						MasterInport(string.Join(".", file2), ref ds1, ref ds3_1, ref date, GetAreaKubunCode(file2[4]));
+						MasterImport(string.Join(".", file2), ref ds1, ref ds3_1, ref date, GetAreaKubunCode(file2[4]));
 						file2[2] = "2";
 						file2[4] = "本土離島";
-						MasterInport(string.Join(".", file2), ref ds1, ref ds3_1, ref date, GetAreaKubunCode(file2[4]));
+						MasterImport(string.Join(".", file2), ref ds1, ref ds3_1, ref date, GetAreaKubunCode(file2[4]));
 						file2[2] = "3";
 						file2[4] = "沖縄";
-						MasterInport(string.Join(".", file2), ref ds1, ref ds3_1, ref date, GetAreaKubunCode(file2[4]));
+						MasterImport(string.Join(".", file2), ref ds1, ref ds3_1, ref date, GetAreaKubunCode(file2[4]));
 						file2[2] = "4";
 						file2[4] = "沖縄離島";
-						MasterInport(string.Join(".", file2), ref ds1, ref ds3_1, ref date, GetAreaKubunCode(file2[4]));
+						MasterImport(string.Join(".", file2), ref ds1, ref ds3_1, ref date, GetAreaKubunCode(file2[4]));
 
 						// The server copy is flagged Modified before comparing, so it can be
 						// replaced in full if it differs.
 						dsJibaiRate3 ds3_2 = SetModifyFlag(LoadJibaiRate3());
 
-						if (CompareDateSet(ds3_1, ds3_2))
+						if (CompareDataSet(ds3_1, ds3_2))
 						{
 							UpdateJibaiRate3(ds3_1);
 						}

@@ -33,7 +33,7 @@ namespace JibaiUpd.Tests
         }
 
         [Fact]
-        public void MasterInport_reads_the_date_and_forty_months()
+        public void MasterImport_reads_the_date_and_forty_months()
         {
             using (JibaiRateUpdateForm form = Stand.Form())
             {
@@ -46,11 +46,11 @@ namespace JibaiUpd.Tests
                 string backup = Path.Combine(Stand.TempDir(), "backup.csv");
                 using (var sw = new StreamWriter(backup))
                     Stand.Call(form, "MasterExport", sw, ds);
-                Assert.False((bool)Stand.Call(form, "CompareDateSet", ds, Stand.Import(form, backup, out date)));
+                Assert.False((bool)Stand.Call(form, "CompareDataSet", ds, Stand.Import(form, backup, out date)));
 
                 // The JibaiRate3 form stamps every row with the file's date and the area code.
                 var args = new object[] { "JibaiUpd.料金データ.3.2021年度版.沖縄.csv", ds, new dsJibaiRate3(), "", (byte)2 };
-                Stand.Call(form, "MasterInport", new[] { typeof(string), typeof(dsJibaiRate).MakeByRefType(),
+                Stand.Call(form, "MasterImport", new[] { typeof(string), typeof(dsJibaiRate).MakeByRefType(),
                     typeof(dsJibaiRate3).MakeByRefType(), typeof(string).MakeByRefType(), typeof(byte) }, args);
                 var ds3 = (dsJibaiRate3)args[2];
                 Assert.Equal(40, ds3.JibaiRate3.Count);
@@ -60,22 +60,22 @@ namespace JibaiUpd.Tests
         }
 
         [Fact]
-        public void CompareDateSet_tells_changed_and_missing_rows()
+        public void CompareDataSet_tells_changed_and_missing_rows()
         {
             using (JibaiRateUpdateForm form = Stand.Form())
             {
                 string date;
                 dsJibaiRate ds1 = Stand.Import(form, Stand.Rate2023, out date);
                 dsJibaiRate ds2 = Stand.Import(form, Stand.Rate2023, out date);
-                Assert.False((bool)Stand.Call(form, "CompareDateSet", ds1, ds2));
+                Assert.False((bool)Stand.Call(form, "CompareDataSet", ds1, ds2));
 
                 ds2.JibaiRate.FindBymonth(3)["toku"] = 1;
-                Assert.True((bool)Stand.Call(form, "CompareDateSet", ds1, ds2));
+                Assert.True((bool)Stand.Call(form, "CompareDataSet", ds1, ds2));
 
                 dsJibaiRate fewer = Stand.Import(form, Stand.Rate2023, out date);
                 fewer.JibaiRate.Rows.Remove(fewer.JibaiRate.FindBymonth(40));
-                Assert.True((bool)Stand.Call(form, "CompareDateSet", ds1, fewer));
-                Assert.True((bool)Stand.Call(form, "CompareDateSet", fewer, ds1));
+                Assert.True((bool)Stand.Call(form, "CompareDataSet", ds1, fewer));
+                Assert.True((bool)Stand.Call(form, "CompareDataSet", fewer, ds1));
             }
         }
 
@@ -92,7 +92,7 @@ namespace JibaiUpd.Tests
                 Stand.Call(form, "SetModifyFlag", ds);
 
                 Assert.All(ds.JibaiRate.Rows.Cast<DataRow>(), r => Assert.Equal(DataRowState.Modified, r.RowState));
-                Assert.False((bool)Stand.Call(form, "CompareDateSet", before, ds));
+                Assert.False((bool)Stand.Call(form, "CompareDataSet", before, ds));
             }
         }
 

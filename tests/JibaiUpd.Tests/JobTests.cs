@@ -23,7 +23,7 @@ namespace JibaiUpd.Tests
             using (JibaiRateUpdateForm form = Stand.Form())
             {
                 string date;
-                Assert.False((bool)Stand.Call(form, "CompareDateSet", table, Stand.Import(form, resource, out date)));
+                Assert.False((bool)Stand.Call(form, "CompareDataSet", table, Stand.Import(form, resource, out date)));
             }
         }
 

@@ -77,7 +77,7 @@ namespace JibaiUpd.Tests
         public static dsJibaiRate Import(JibaiRateUpdateForm form, string resource, out string date)
         {
             var args = new object[] { resource, null };
-            var ds = (dsJibaiRate)Call(form, "MasterInport", new[] { typeof(string), typeof(string).MakeByRefType() }, args);
+            var ds = (dsJibaiRate)Call(form, "MasterImport", new[] { typeof(string), typeof(string).MakeByRefType() }, args);
             date = (string)args[1];
             return ds;
         }
