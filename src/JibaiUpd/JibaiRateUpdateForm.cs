@@ -713,6 +713,11 @@ namespace JibaiUpd
 			}
 		}
 		
+		/// <summary>
+		/// Returns true when the two sets differ. A row missing from the other set makes the
+		/// lookup null, so the element access throws and also counts as a difference. Returning
+		/// false means the sets are identical.
+		/// </summary>
 		private bool CompareDataSet(dsJibaiRate ds1, dsJibaiRate ds2)
 		{
 			try
@@ -1082,9 +1087,6 @@ namespace JibaiUpd
 					areaKubun = 0;
 					break;
 				case "本土離島":
-					// Returns true when the two sets differ. A row missing from the other set
-					// makes the lookup null, so the element access throws and also counts as a
-					// difference. Returning false means the sets are identical.
 					areaKubun = 1;
 					break;
 				case "沖縄":
