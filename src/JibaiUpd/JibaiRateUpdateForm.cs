@@ -936,9 +936,6 @@ namespace JibaiUpd
 		{
 			try
 			{
-				string[] file = path.Split('.');
-				string name = file[file.Length-3];
-				string text = file[file.Length-2];
 				string date = "";
 				dsJibaiRate ds1 = new dsJibaiRate();
 				dsJibaiRate ds2 = new dsJibaiRate();
